@@ -1,0 +1,2 @@
+// Stand-in for Unity's UI module; OnDen only names it.
+namespace UnityEngine.UI;
