@@ -35,7 +35,7 @@ public class OnDen : MonoBehaviour
             go.GetComponent<AudioSource>().clip = Resources.Load<AudioClip>("Sounds/" + SoundName.name);
             go.GetComponent<AudioSource>().Play();
             // Keeps the music object alive across scene changes.
-            DontDestroyOnLoad(go.gameObject);
+            DontDestroyOnLoad(go);
             // Set only after the object exists; the static flag outlives scene loads, so later
             // OnDen instances skip creation and the music never starts twice.
             IsSoundCreated = true;

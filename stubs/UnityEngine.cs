@@ -49,8 +49,6 @@ public class GameObject : Object
         this.name = name;
     }
 
-    public GameObject gameObject => this;
-
     public T AddComponent<T>() where T : Component, new()
     {
         T component = new T { gameObject = this };
